@@ -1,0 +1,46 @@
+namespace Cassia.Impl.Fakes
+{
+    using global::System;
+    using global::System.Diagnostics;
+    using global::System.Diagnostics.CodeAnalysis;
+    using global::System.Runtime.CompilerServices;
+    using global::Microsoft.QualityTools.Testing.Fakes;
+    using global::Microsoft.QualityTools.Testing.Fakes.Shims;
+    
+    
+    /// <summary>
+    /// Shim type for <see cref="T:Cassia.Impl.WTS_SESSION_INFO" />
+    /// </summary>
+    [ShimClassAttribute(typeof(global::Cassia.Impl.WTS_SESSION_INFO))]
+    [DebuggerNonUserCodeAttribute()]
+    [DebuggerDisplayAttribute("Shim of WTS_SESSION_INFO")]
+    public sealed class ShimWTS_SESSION_INFO : ShimBase
+    {
+        
+        /// <summary>
+        /// Initializes a new instance of the <see cref="ShimWTS_SESSION_INFO"/> class.
+        /// </summary>
+        private ShimWTS_SESSION_INFO() : 
+                base(typeof(WTS_SESSION_INFO))
+        {
+        }
+        
+        public static void BehaveAsCurrent()
+        {
+            Behavior = ShimBehaviors.CurrentProxy;
+        }
+        
+        public static void BehaveAsNotImplemented()
+        {
+            Behavior = ShimBehaviors.NotImplemented;
+        }
+        
+        public static IShimBehavior Behavior
+        {
+            set
+            {
+                ShimBehaviors.AttachToType(typeof(global::Cassia.Impl.WTS_SESSION_INFO), value);
+            }
+        }
+    }
+}

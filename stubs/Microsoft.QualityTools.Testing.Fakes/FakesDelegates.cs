@@ -1,0 +1,28 @@
+// Stand-in for the Fakes runtime (Microsoft.QualityTools.Testing.Fakes): the delegate types that stubs and shims take.
+namespace Microsoft.QualityTools.Testing.Fakes
+{
+    public static class FakesDelegates
+    {
+        public delegate void Action();
+
+        public delegate void Action<T1>(T1 arg1);
+
+        public delegate void Action<T1, T2>(T1 arg1, T2 arg2);
+
+        public delegate void Action<T1, T2, T3>(T1 arg1, T2 arg2, T3 arg3);
+
+        public delegate void Action<T1, T2, T3, T4>(T1 arg1, T2 arg2, T3 arg3, T4 arg4);
+
+        public delegate void Action<T1, T2, T3, T4, T5>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5);
+
+        public delegate TResult Func<TResult>();
+
+        public delegate TResult Func<T1, TResult>(T1 arg1);
+
+        public delegate TResult Func<T1, T2, TResult>(T1 arg1, T2 arg2);
+
+        public delegate TResult Func<T1, T2, T3, T4, T5, T6, T7, T8, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8);
+
+        public delegate TResult Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6, T7 arg7, T8 arg8, T9 arg9);
+    }
+}

@@ -137,10 +137,10 @@ namespace Cassia.Impl
         }
     }
 
+    /// <summary>A remote server: it stays closed, since opening it needs the host, which refuses.</summary>
     public class RemoteServerHandle : ITerminalServerHandle
     {
         readonly string serverName;
-        IntPtr handle;
 
         public RemoteServerHandle(string serverName)
         {
@@ -149,12 +149,12 @@ namespace Cassia.Impl
 
         public IntPtr Handle
         {
-            get { return handle; }
+            get { return IntPtr.Zero; }
         }
 
         public bool IsOpen
         {
-            get { return handle != IntPtr.Zero; }
+            get { return false; }
         }
 
         public string ServerName
@@ -164,7 +164,6 @@ namespace Cassia.Impl
 
         public void Close()
         {
-            handle = IntPtr.Zero;
         }
 
         public void Dispose()

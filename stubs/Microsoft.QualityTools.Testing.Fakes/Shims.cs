@@ -120,7 +120,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         {
             if (patched.Add(method))
             {
-                string prefix = method is MethodInfo info && info.ReturnType != typeof(void) ? nameof(ValuePrefix) : nameof(VoidPrefix);
+                string prefix = method is MethodInfo info && info.ReturnType != typeof(void) ? nameof(ValuePrefix)
+                    : method.DeclaringType.IsGenericType && method.GetParameters().Length == 1 ? nameof(GenericVoidPrefix) : nameof(VoidPrefix);
                 harmony.Patch(method, prefix: new HarmonyMethod(typeof(ShimRuntime), prefix));
             }
         }
@@ -139,7 +140,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
 
         static void SetShim(MethodBase method, object instance, Delegate shim)
         {
-            Set(method, instance, (self, args) => Invoke(() => shim.DynamicInvoke(method.IsStatic ? args : args.Prepend(self).ToArray())));
+            Set(method, instance, shim == null ? null : (self, args) => Invoke(() => shim.DynamicInvoke(method.IsStatic ? args : args.Prepend(self).ToArray())));
         }
 
         static void Set(MethodBase method, object instance, Func<object, object[], object> shim)
@@ -173,6 +174,16 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             return !TryShim(__originalMethod, __instance, __args, out _);
         }
 
+        /// <summary>
+        /// The prefix of a one-argument member of a generic class (LazyLoadedProperty's constructor). Classes over reference
+        /// types share their compiled code, and Harmony casts an __args array back to the argument types of the one class
+        /// that was patched, which fails for the others: this prefix takes the argument as an object instead.
+        /// </summary>
+        static bool GenericVoidPrefix(object __instance, object __0, MethodBase __originalMethod)
+        {
+            return !TryShim(__originalMethod, __instance, new[] { __0 }, out _);
+        }
+
         static bool ValuePrefix(object __instance, object[] __args, MethodBase __originalMethod, ref object __result)
         {
             if (!TryShim(__originalMethod, __instance, __args, out object result))
@@ -183,13 +194,16 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             return false;
         }
 
-        /// <summary>Answers through the instance's shim, else the shim for all instances, else the type's behaviour.</summary>
+        /// <summary>
+        /// Answers through the instance's shim, else the shim for all instances, else the type's behaviour; a shim set to
+        /// null counts as none.
+        /// </summary>
         static bool TryShim(MethodBase original, object instance, object[] args, out object result)
         {
             MethodBase method = OfInstanceType(original, instance);
             result = null;
             Func<object, object[], object> shim = null;
-            if (instance != null && perInstance.TryGetValue(instance, out var shims) && shims.TryGetValue(method, out shim) || allInstances.TryGetValue(method, out shim))
+            if (instance != null && perInstance.TryGetValue(instance, out var shims) && shims.TryGetValue(method, out shim) && shim != null || allInstances.TryGetValue(method, out shim) && shim != null)
             {
                 result = shim(instance, args);
                 return true;

@@ -231,6 +231,12 @@ namespace Cassia.Fakes.Tests
                 ShimRemoteServerHandle.AllInstances.ServerNameGet = handle => "all";
                 Assert.Equal("instance", shimmed.ServerName);
                 Assert.Equal("all", other.ServerName);
+
+                // A shim set to null is removed: the next one in line answers.
+                new ShimRemoteServerHandle(shimmed) { ServerNameGet = null };
+                Assert.Equal("all", shimmed.ServerName);
+                ShimRemoteServerHandle.AllInstances.ServerNameGet = null;
+                Assert.Equal("one", shimmed.ServerName);
             }
         }
 
@@ -240,9 +246,12 @@ namespace Cassia.Fakes.Tests
             using (ShimsContext.Create())
             {
                 ShimLazyLoadedProperty<string>.AllInstances.ValueGet = property => "shimmed";
+                int constructed = 0;
+                ShimLazyLoadedProperty<string>.ConstructorPropertyLoaderOfT0 = (property, loader) => constructed++;
 
                 Assert.Equal("shimmed", new LazyLoadedProperty<string>(() => "loaded").Value);
                 Assert.Equal("loaded", new LazyLoadedProperty<object>(() => "loaded").Value);
+                Assert.Equal(1, constructed);
             }
         }
 

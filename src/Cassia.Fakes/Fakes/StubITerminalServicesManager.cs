@@ -26,7 +26,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesManager), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServicesSession>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServicesSession>), (object)this, typeof(Cassia.ITerminalServicesManager), "CurrentSession", true, typeof(Cassia.ITerminalServicesSession)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesManager), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServicesSession>), this, typeof(Cassia.ITerminalServicesManager), "CurrentSession", true, typeof(Cassia.ITerminalServicesSession)));
                 }
 
                 var stub = this.CurrentSessionGet;

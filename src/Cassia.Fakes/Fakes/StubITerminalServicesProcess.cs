@@ -29,7 +29,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), (object)this, typeof(Cassia.ITerminalServicesProcess), "ProcessId", true, typeof(int)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Cassia.ITerminalServicesProcess), "ProcessId", true, typeof(int)));
                 }
 
                 var stub = this.ProcessIdGet;
@@ -49,7 +49,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), (object)this, typeof(Cassia.ITerminalServicesProcess), "ProcessName", true, typeof(string)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(Cassia.ITerminalServicesProcess), "ProcessName", true, typeof(string)));
                 }
 
                 var stub = this.ProcessNameGet;
@@ -69,7 +69,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Security.Principal.SecurityIdentifier>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Security.Principal.SecurityIdentifier>), (object)this, typeof(Cassia.ITerminalServicesProcess), "SecurityIdentifier", true, typeof(System.Security.Principal.SecurityIdentifier)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Security.Principal.SecurityIdentifier>), this, typeof(Cassia.ITerminalServicesProcess), "SecurityIdentifier", true, typeof(System.Security.Principal.SecurityIdentifier)));
                 }
 
                 var stub = this.SecurityIdentifierGet;
@@ -89,7 +89,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServer>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServer>), (object)this, typeof(Cassia.ITerminalServicesProcess), "Server", true, typeof(Cassia.ITerminalServer)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServer>), this, typeof(Cassia.ITerminalServicesProcess), "Server", true, typeof(Cassia.ITerminalServer)));
                 }
 
                 var stub = this.ServerGet;
@@ -109,7 +109,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), (object)this, typeof(Cassia.ITerminalServicesProcess), "SessionId", true, typeof(int)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(Cassia.ITerminalServicesProcess), "SessionId", true, typeof(int)));
                 }
 
                 var stub = this.SessionIdGet;
@@ -129,7 +129,7 @@ namespace Cassia.Fakes
                 var observer = this.InstanceObserver;
                 if (observer != null)
                 {
-                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Diagnostics.Process>)(object)StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Diagnostics.Process>), (object)this, typeof(Cassia.ITerminalServicesProcess), "UnderlyingProcess", true, typeof(System.Diagnostics.Process)));
+                    observer.Enter(typeof(Cassia.ITerminalServicesProcess), StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Diagnostics.Process>), this, typeof(Cassia.ITerminalServicesProcess), "UnderlyingProcess", true, typeof(System.Diagnostics.Process)));
                 }
 
                 var stub = this.UnderlyingProcessGet;

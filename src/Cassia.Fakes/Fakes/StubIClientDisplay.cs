@@ -28,10 +28,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Cassia.IClientDisplay), "BitsPerPixel", true, typeof(int));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.IClientDisplay), del);
+                    observer.Enter(typeof(global::Cassia.IClientDisplay), del);
                 }
                 FakesDelegates.Func<int> func = this.BitsPerPixelGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -50,10 +50,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Cassia.IClientDisplay), "HorizontalResolution", true, typeof(int));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.IClientDisplay), del);
+                    observer.Enter(typeof(global::Cassia.IClientDisplay), del);
                 }
                 FakesDelegates.Func<int> func = this.HorizontalResolutionGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -72,10 +72,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Cassia.IClientDisplay), "VerticalResolution", true, typeof(int));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.IClientDisplay), del);
+                    observer.Enter(typeof(global::Cassia.IClientDisplay), del);
                 }
                 FakesDelegates.Func<int> func = this.VerticalResolutionGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }

@@ -51,10 +51,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServer)this).Close);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del);
             }
             FakesDelegates.Action action = this.Close;
-            if ((object)action != null)
+            if (action != null)
             {
                 action();
             }
@@ -70,10 +70,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Cassia.ITerminalServicesProcess>(((global::Cassia.ITerminalServer)this).GetProcess);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del, processId);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del, processId);
             }
             FakesDelegates.Func<int, global::Cassia.ITerminalServicesProcess> func = this.GetProcessInt32;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func(processId);
             }
@@ -89,10 +89,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesProcess>>(((global::Cassia.ITerminalServer)this).GetProcesses);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del);
             }
             FakesDelegates.Func<IList<global::Cassia.ITerminalServicesProcess>> func = this.GetProcesses;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func();
             }
@@ -108,10 +108,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Cassia.ITerminalServicesSession>(((global::Cassia.ITerminalServer)this).GetSession);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del, sessionId);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del, sessionId);
             }
             FakesDelegates.Func<int, global::Cassia.ITerminalServicesSession> func = this.GetSessionInt32;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func(sessionId);
             }
@@ -127,10 +127,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>>(((global::Cassia.ITerminalServer)this).GetSessions);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del);
             }
             FakesDelegates.Func<IList<global::Cassia.ITerminalServicesSession>> func = this.GetSessions;
-            if ((object)func != null)
+            if (func != null)
             {
                 return func();
             }
@@ -148,10 +148,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Cassia.ITerminalServerHandle>), this, typeof(global::Cassia.ITerminalServer), "Handle", true, typeof(global::Cassia.ITerminalServerHandle));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                    observer.Enter(typeof(global::Cassia.ITerminalServer), del);
                 }
                 FakesDelegates.Func<global::Cassia.ITerminalServerHandle> func = this.HandleGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -170,10 +170,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Cassia.ITerminalServer), "IsOpen", true, typeof(bool));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                    observer.Enter(typeof(global::Cassia.ITerminalServer), del);
                 }
                 FakesDelegates.Func<bool> func = this.IsOpenGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -190,10 +190,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServer)this).Open);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del);
             }
             FakesDelegates.Action action = this.Open;
-            if ((object)action != null)
+            if (action != null)
             {
                 action();
             }
@@ -211,10 +211,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Cassia.ITerminalServer), "ServerName", true, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del);
+                    observer.Enter(typeof(global::Cassia.ITerminalServer), del);
                 }
                 FakesDelegates.Func<string> func = this.ServerNameGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -231,10 +231,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Cassia.ShutdownType>(((global::Cassia.ITerminalServer)this).Shutdown);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServer), del, type);
+                observer.Enter(typeof(global::Cassia.ITerminalServer), del, type);
             }
             FakesDelegates.Action<global::Cassia.ShutdownType> action = this.ShutdownShutdownType;
-            if ((object)action != null)
+            if (action != null)
             {
                 action(type);
             }
@@ -250,10 +250,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::System.IDisposable), del);
+                observer.Enter(typeof(global::System.IDisposable), del);
             }
             FakesDelegates.Action action = this.Dispose;
-            if ((object)action != null)
+            if (action != null)
             {
                 action();
             }

@@ -35,10 +35,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServerHandle)this).Close);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServerHandle), del);
+                observer.Enter(typeof(global::Cassia.ITerminalServerHandle), del);
             }
             FakesDelegates.Action action = this.Close;
-            if ((object)action != null)
+            if (action != null)
             {
                 action();
             }
@@ -56,10 +56,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<nint>), this, typeof(global::Cassia.ITerminalServerHandle), "Handle", true, typeof(nint));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServerHandle), del);
+                    observer.Enter(typeof(global::Cassia.ITerminalServerHandle), del);
                 }
                 FakesDelegates.Func<nint> func = this.HandleGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -78,10 +78,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Cassia.ITerminalServerHandle), "IsOpen", true, typeof(bool));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServerHandle), del);
+                    observer.Enter(typeof(global::Cassia.ITerminalServerHandle), del);
                 }
                 FakesDelegates.Func<bool> func = this.IsOpenGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -98,10 +98,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServerHandle)this).Open);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServerHandle), del);
+                observer.Enter(typeof(global::Cassia.ITerminalServerHandle), del);
             }
             FakesDelegates.Action action = this.Open;
-            if ((object)action != null)
+            if (action != null)
             {
                 action();
             }
@@ -119,10 +119,10 @@ namespace Cassia.Fakes
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Cassia.ITerminalServerHandle), "ServerName", true, typeof(string));
-                    ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::Cassia.ITerminalServerHandle), del);
+                    observer.Enter(typeof(global::Cassia.ITerminalServerHandle), del);
                 }
                 FakesDelegates.Func<string> func = this.ServerNameGet;
-                if ((object)func != null)
+                if (func != null)
                 {
                     return func();
                 }
@@ -139,10 +139,10 @@ namespace Cassia.Fakes
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)observer).Enter(typeof(global::System.IDisposable), del);
+                observer.Enter(typeof(global::System.IDisposable), del);
             }
             FakesDelegates.Action action = this.Dispose;
-            if ((object)action != null)
+            if (action != null)
             {
                 action();
             }

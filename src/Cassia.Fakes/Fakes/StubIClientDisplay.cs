@@ -24,7 +24,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Cassia.IClientDisplay), "BitsPerPixel", true, typeof(int));
@@ -37,7 +37,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIClientDisplay, int>(this, "Cassia.IClientDisplay.get_BitsPerPixel");
+                    return this.InstanceBehavior.Result<StubIClientDisplay, int>(this, "Cassia.IClientDisplay.get_BitsPerPixel");
                 }
             }
         }
@@ -46,7 +46,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Cassia.IClientDisplay), "HorizontalResolution", true, typeof(int));
@@ -59,7 +59,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIClientDisplay, int>(this, "Cassia.IClientDisplay.get_HorizontalResolution");
+                    return this.InstanceBehavior.Result<StubIClientDisplay, int>(this, "Cassia.IClientDisplay.get_HorizontalResolution");
                 }
             }
         }
@@ -68,7 +68,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int>), this, typeof(global::Cassia.IClientDisplay), "VerticalResolution", true, typeof(int));
@@ -81,7 +81,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubIClientDisplay, int>(this, "Cassia.IClientDisplay.get_VerticalResolution");
+                    return this.InstanceBehavior.Result<StubIClientDisplay, int>(this, "Cassia.IClientDisplay.get_VerticalResolution");
                 }
             }
         }

@@ -47,7 +47,7 @@ namespace Cassia.Fakes
 
         void global::Cassia.ITerminalServer.Close()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServer)this).Close);
@@ -60,13 +60,13 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServer>(this, "Cassia.ITerminalServer.Close");
+                this.InstanceBehavior.VoidResult<StubITerminalServer>(this, "Cassia.ITerminalServer.Close");
             }
         }
         
         global::Cassia.ITerminalServicesProcess global::Cassia.ITerminalServer.GetProcess(int processId)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Cassia.ITerminalServicesProcess>(((global::Cassia.ITerminalServer)this).GetProcess);
@@ -79,13 +79,13 @@ namespace Cassia.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, global::Cassia.ITerminalServicesProcess>(this, "Cassia.ITerminalServer.GetProcess");
+                return this.InstanceBehavior.Result<StubITerminalServer, global::Cassia.ITerminalServicesProcess>(this, "Cassia.ITerminalServer.GetProcess");
             }
         }
         
         global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesProcess> global::Cassia.ITerminalServer.GetProcesses()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesProcess>>(((global::Cassia.ITerminalServer)this).GetProcesses);
@@ -98,13 +98,13 @@ namespace Cassia.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesProcess>>(this, "Cassia.ITerminalServer.GetProcesses");
+                return this.InstanceBehavior.Result<StubITerminalServer, global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesProcess>>(this, "Cassia.ITerminalServer.GetProcesses");
             }
         }
         
         global::Cassia.ITerminalServicesSession global::Cassia.ITerminalServer.GetSession(int sessionId)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<int, global::Cassia.ITerminalServicesSession>(((global::Cassia.ITerminalServer)this).GetSession);
@@ -117,13 +117,13 @@ namespace Cassia.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, global::Cassia.ITerminalServicesSession>(this, "Cassia.ITerminalServer.GetSession");
+                return this.InstanceBehavior.Result<StubITerminalServer, global::Cassia.ITerminalServicesSession>(this, "Cassia.ITerminalServer.GetSession");
             }
         }
         
         global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession> global::Cassia.ITerminalServer.GetSessions()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>>(((global::Cassia.ITerminalServer)this).GetSessions);
@@ -136,7 +136,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>>(this, "Cassia.ITerminalServer.GetSessions");
+                return this.InstanceBehavior.Result<StubITerminalServer, global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>>(this, "Cassia.ITerminalServer.GetSessions");
             }
         }
         
@@ -144,7 +144,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::Cassia.ITerminalServerHandle>), this, typeof(global::Cassia.ITerminalServer), "Handle", true, typeof(global::Cassia.ITerminalServerHandle));
@@ -157,7 +157,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, global::Cassia.ITerminalServerHandle>(this, "Cassia.ITerminalServer.get_Handle");
+                    return this.InstanceBehavior.Result<StubITerminalServer, global::Cassia.ITerminalServerHandle>(this, "Cassia.ITerminalServer.get_Handle");
                 }
             }
         }
@@ -166,7 +166,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Cassia.ITerminalServer), "IsOpen", true, typeof(bool));
@@ -179,14 +179,14 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, bool>(this, "Cassia.ITerminalServer.get_IsOpen");
+                    return this.InstanceBehavior.Result<StubITerminalServer, bool>(this, "Cassia.ITerminalServer.get_IsOpen");
                 }
             }
         }
         
         void global::Cassia.ITerminalServer.Open()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServer)this).Open);
@@ -199,7 +199,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServer>(this, "Cassia.ITerminalServer.Open");
+                this.InstanceBehavior.VoidResult<StubITerminalServer>(this, "Cassia.ITerminalServer.Open");
             }
         }
         
@@ -207,7 +207,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Cassia.ITerminalServer), "ServerName", true, typeof(string));
@@ -220,14 +220,14 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServer, string>(this, "Cassia.ITerminalServer.get_ServerName");
+                    return this.InstanceBehavior.Result<StubITerminalServer, string>(this, "Cassia.ITerminalServer.get_ServerName");
                 }
             }
         }
         
         void global::Cassia.ITerminalServer.Shutdown(global::Cassia.ShutdownType type)
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Cassia.ShutdownType>(((global::Cassia.ITerminalServer)this).Shutdown);
@@ -240,13 +240,13 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServer>(this, "Cassia.ITerminalServer.Shutdown");
+                this.InstanceBehavior.VoidResult<StubITerminalServer>(this, "Cassia.ITerminalServer.Shutdown");
             }
         }
         
         void global::System.IDisposable.Dispose()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
@@ -259,7 +259,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServer>(this, "System.IDisposable.Dispose");
+                this.InstanceBehavior.VoidResult<StubITerminalServer>(this, "System.IDisposable.Dispose");
             }
         }
     }

@@ -31,7 +31,7 @@ namespace Cassia.Fakes
         
         void global::Cassia.ITerminalServerHandle.Close()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServerHandle)this).Close);
@@ -44,7 +44,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServerHandle>(this, "Cassia.ITerminalServerHandle.Close");
+                this.InstanceBehavior.VoidResult<StubITerminalServerHandle>(this, "Cassia.ITerminalServerHandle.Close");
             }
         }
         
@@ -52,7 +52,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<nint>), this, typeof(global::Cassia.ITerminalServerHandle), "Handle", true, typeof(nint));
@@ -65,7 +65,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServerHandle, nint>(this, "Cassia.ITerminalServerHandle.get_Handle");
+                    return this.InstanceBehavior.Result<StubITerminalServerHandle, nint>(this, "Cassia.ITerminalServerHandle.get_Handle");
                 }
             }
         }
@@ -74,7 +74,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool>), this, typeof(global::Cassia.ITerminalServerHandle), "IsOpen", true, typeof(bool));
@@ -87,14 +87,14 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServerHandle, bool>(this, "Cassia.ITerminalServerHandle.get_IsOpen");
+                    return this.InstanceBehavior.Result<StubITerminalServerHandle, bool>(this, "Cassia.ITerminalServerHandle.get_IsOpen");
                 }
             }
         }
         
         void global::Cassia.ITerminalServerHandle.Open()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::Cassia.ITerminalServerHandle)this).Open);
@@ -107,7 +107,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServerHandle>(this, "Cassia.ITerminalServerHandle.Open");
+                this.InstanceBehavior.VoidResult<StubITerminalServerHandle>(this, "Cassia.ITerminalServerHandle.Open");
             }
         }
         
@@ -115,7 +115,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
                 if (observer != null)
                 {
                     global::System.Delegate del = global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<string>), this, typeof(global::Cassia.ITerminalServerHandle), "ServerName", true, typeof(string));
@@ -128,14 +128,14 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubITerminalServerHandle, string>(this, "Cassia.ITerminalServerHandle.get_ServerName");
+                    return this.InstanceBehavior.Result<StubITerminalServerHandle, string>(this, "Cassia.ITerminalServerHandle.get_ServerName");
                 }
             }
         }
         
         void global::System.IDisposable.Dispose()
         {
-            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = this.InstanceObserver;
             if (observer != null)
             {
                 global::System.Delegate del = new global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action(((global::System.IDisposable)this).Dispose);
@@ -148,7 +148,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubITerminalServerHandle>(this, "System.IDisposable.Dispose");
+                this.InstanceBehavior.VoidResult<StubITerminalServerHandle>(this, "System.IDisposable.Dispose");
             }
         }
     }

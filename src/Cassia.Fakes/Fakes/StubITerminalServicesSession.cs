@@ -106,7 +106,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.Disconnect()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = ((Cassia.ITerminalServicesSession)this).Disconnect;
@@ -119,7 +119,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Disconnect");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Disconnect");
             }
         }
 
@@ -131,7 +131,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.Disconnect(System.Boolean synchronous)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d = ((Cassia.ITerminalServicesSession)this).Disconnect;
@@ -144,7 +144,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Disconnect");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Disconnect");
             }
         }
 
@@ -156,7 +156,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         System.Collections.Generic.IList<Cassia.ITerminalServicesProcess> Cassia.ITerminalServicesSession.GetProcesses()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.Generic.IList<Cassia.ITerminalServicesProcess>> d = ((Cassia.ITerminalServicesSession)this).GetProcesses;
@@ -169,7 +169,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Collections.Generic.IList<Cassia.ITerminalServicesProcess>>(this, "Cassia.ITerminalServicesSession.GetProcesses");
+                return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Collections.Generic.IList<Cassia.ITerminalServicesProcess>>(this, "Cassia.ITerminalServicesSession.GetProcesses");
             }
         }
 
@@ -181,7 +181,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.Logoff()
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action d = ((Cassia.ITerminalServicesSession)this).Logoff;
@@ -194,7 +194,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Logoff");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Logoff");
             }
         }
 
@@ -206,7 +206,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.Logoff(System.Boolean synchronous)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Boolean> d = ((Cassia.ITerminalServicesSession)this).Logoff;
@@ -219,7 +219,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Logoff");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.Logoff");
             }
         }
 
@@ -231,7 +231,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         Cassia.RemoteMessageBoxResult Cassia.ITerminalServicesSession.MessageBox(System.String text, System.String caption, Cassia.RemoteMessageBoxButtons buttons, Cassia.RemoteMessageBoxIcon icon, Cassia.RemoteMessageBoxDefaultButton defaultButton, Cassia.RemoteMessageBoxOptions options, System.TimeSpan timeout, System.Boolean synchronous)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String, System.String, Cassia.RemoteMessageBoxButtons, Cassia.RemoteMessageBoxIcon, Cassia.RemoteMessageBoxDefaultButton, Cassia.RemoteMessageBoxOptions, System.TimeSpan, System.Boolean, Cassia.RemoteMessageBoxResult> d = ((Cassia.ITerminalServicesSession)this).MessageBox;
@@ -252,7 +252,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.RemoteMessageBoxResult>(this, "Cassia.ITerminalServicesSession.MessageBox");
+                return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.RemoteMessageBoxResult>(this, "Cassia.ITerminalServicesSession.MessageBox");
             }
         }
 
@@ -264,7 +264,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.MessageBox(System.String text)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String> d = ((Cassia.ITerminalServicesSession)this).MessageBox;
@@ -277,7 +277,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.MessageBox");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.MessageBox");
             }
         }
 
@@ -289,7 +289,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.MessageBox(System.String text, System.String caption)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, System.String> d = ((Cassia.ITerminalServicesSession)this).MessageBox;
@@ -302,7 +302,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.MessageBox");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.MessageBox");
             }
         }
 
@@ -314,7 +314,7 @@ namespace Cassia.Fakes
         [SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", Justification="Faked assembly")]
         void Cassia.ITerminalServicesSession.MessageBox(System.String text, System.String caption, Cassia.RemoteMessageBoxIcon icon)
         {
-            var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            var hook = this.InstanceObserver;
             if (hook != null)
             {
                 Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.String, System.String, Cassia.RemoteMessageBoxIcon> d = ((Cassia.ITerminalServicesSession)this).MessageBox;
@@ -327,7 +327,7 @@ namespace Cassia.Fakes
             }
             else
             {
-                ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.MessageBox");
+                this.InstanceBehavior.VoidResult<Cassia.Fakes.StubITerminalServicesSession>(this, "Cassia.ITerminalServicesSession.MessageBox");
             }
         }
 
@@ -341,7 +341,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(Cassia.ITerminalServicesSession), "ClientBuildNumber", true, typeof(System.Int32));
@@ -354,7 +354,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Int32>(this, "Cassia.ITerminalServicesSession.get_ClientBuildNumber");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Int32>(this, "Cassia.ITerminalServicesSession.get_ClientBuildNumber");
                  }
             }
         }
@@ -369,7 +369,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.IClientDisplay> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.IClientDisplay>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.IClientDisplay>), this, typeof(Cassia.ITerminalServicesSession), "ClientDisplay", true, typeof(Cassia.IClientDisplay));
@@ -382,7 +382,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.IClientDisplay>(this, "Cassia.ITerminalServicesSession.get_ClientDisplay");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.IClientDisplay>(this, "Cassia.ITerminalServicesSession.get_ClientDisplay");
                  }
             }
         }
@@ -397,7 +397,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Net.IPAddress> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Net.IPAddress>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Net.IPAddress>), this, typeof(Cassia.ITerminalServicesSession), "ClientIPAddress", true, typeof(System.Net.IPAddress));
@@ -410,7 +410,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Net.IPAddress>(this, "Cassia.ITerminalServicesSession.get_ClientIPAddress");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Net.IPAddress>(this, "Cassia.ITerminalServicesSession.get_ClientIPAddress");
                  }
             }
         }
@@ -425,7 +425,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(Cassia.ITerminalServicesSession), "ClientName", true, typeof(System.String));
@@ -438,7 +438,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_ClientName");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_ClientName");
                  }
             }
         }
@@ -453,7 +453,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>), this, typeof(Cassia.ITerminalServicesSession), "ConnectTime", true, typeof(System.Nullable<System.DateTime>));
@@ -466,7 +466,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_ConnectTime");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_ConnectTime");
                  }
             }
         }
@@ -481,7 +481,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ConnectionState> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ConnectionState>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ConnectionState>), this, typeof(Cassia.ITerminalServicesSession), "ConnectionState", true, typeof(Cassia.ConnectionState));
@@ -494,7 +494,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.ConnectionState>(this, "Cassia.ITerminalServicesSession.get_ConnectionState");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.ConnectionState>(this, "Cassia.ITerminalServicesSession.get_ConnectionState");
                  }
             }
         }
@@ -509,7 +509,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>), this, typeof(Cassia.ITerminalServicesSession), "CurrentTime", true, typeof(System.Nullable<System.DateTime>));
@@ -522,7 +522,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_CurrentTime");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_CurrentTime");
                  }
             }
         }
@@ -537,7 +537,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>), this, typeof(Cassia.ITerminalServicesSession), "DisconnectTime", true, typeof(System.Nullable<System.DateTime>));
@@ -550,7 +550,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_DisconnectTime");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_DisconnectTime");
                  }
             }
         }
@@ -565,7 +565,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(Cassia.ITerminalServicesSession), "DomainName", true, typeof(System.String));
@@ -578,7 +578,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_DomainName");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_DomainName");
                  }
             }
         }
@@ -593,7 +593,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.TimeSpan>), this, typeof(Cassia.ITerminalServicesSession), "IdleTime", true, typeof(System.TimeSpan));
@@ -606,7 +606,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.TimeSpan>(this, "Cassia.ITerminalServicesSession.get_IdleTime");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.TimeSpan>(this, "Cassia.ITerminalServicesSession.get_IdleTime");
                  }
             }
         }
@@ -621,7 +621,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>), this, typeof(Cassia.ITerminalServicesSession), "LastInputTime", true, typeof(System.Nullable<System.DateTime>));
@@ -634,7 +634,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_LastInputTime");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_LastInputTime");
                  }
             }
         }
@@ -649,7 +649,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Nullable<System.DateTime>>), this, typeof(Cassia.ITerminalServicesSession), "LoginTime", true, typeof(System.Nullable<System.DateTime>));
@@ -662,7 +662,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_LoginTime");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Nullable<System.DateTime>>(this, "Cassia.ITerminalServicesSession.get_LoginTime");
                  }
             }
         }
@@ -677,7 +677,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServer> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServer>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<Cassia.ITerminalServer>), this, typeof(Cassia.ITerminalServicesSession), "Server", true, typeof(Cassia.ITerminalServer));
@@ -690,7 +690,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.ITerminalServer>(this, "Cassia.ITerminalServicesSession.get_Server");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, Cassia.ITerminalServer>(this, "Cassia.ITerminalServicesSession.get_Server");
                  }
             }
         }
@@ -705,7 +705,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Int32>), this, typeof(Cassia.ITerminalServicesSession), "SessionId", true, typeof(System.Int32));
@@ -718,7 +718,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Int32>(this, "Cassia.ITerminalServicesSession.get_SessionId");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Int32>(this, "Cassia.ITerminalServicesSession.get_SessionId");
                  }
             }
         }
@@ -733,7 +733,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Security.Principal.NTAccount> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Security.Principal.NTAccount>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Security.Principal.NTAccount>), this, typeof(Cassia.ITerminalServicesSession), "UserAccount", true, typeof(System.Security.Principal.NTAccount));
@@ -746,7 +746,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Security.Principal.NTAccount>(this, "Cassia.ITerminalServicesSession.get_UserAccount");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.Security.Principal.NTAccount>(this, "Cassia.ITerminalServicesSession.get_UserAccount");
                  }
             }
         }
@@ -761,7 +761,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(Cassia.ITerminalServicesSession), "UserName", true, typeof(System.String));
@@ -774,7 +774,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_UserName");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_UserName");
                  }
             }
         }
@@ -789,7 +789,7 @@ namespace Cassia.Fakes
         {
             get
             {
-                var hook = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+                var hook = this.InstanceObserver;
                 if (hook != null)
                 {
                     Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String> d = (Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>)Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindProperty(typeof(Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.String>), this, typeof(Cassia.ITerminalServicesSession), "WindowStationName", true, typeof(System.String));
@@ -802,7 +802,7 @@ namespace Cassia.Fakes
                 }
                 else
                 {
-                    return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_WindowStationName");
+                    return this.InstanceBehavior.Result<Cassia.Fakes.StubITerminalServicesSession, System.String>(this, "Cassia.ITerminalServicesSession.get_WindowStationName");
                  }
             }
         }

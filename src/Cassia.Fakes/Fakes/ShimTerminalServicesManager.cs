@@ -38,7 +38,7 @@ namespace Cassia.Fakes
             [ShimMethodAttribute("get_CurrentSession", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "get_CurrentSession", typeof(global::Cassia.ITerminalServicesSession));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "get_CurrentSession", typeof(global::Cassia.ITerminalServicesSession));
             }
         }
         
@@ -50,7 +50,7 @@ namespace Cassia.Fakes
             [ShimMethodAttribute("GetLocalServer", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetLocalServer", typeof(global::Cassia.ITerminalServer));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetLocalServer", typeof(global::Cassia.ITerminalServer));
             }
         }
         
@@ -62,7 +62,7 @@ namespace Cassia.Fakes
             [ShimMethodAttribute("GetRemoteServer", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetRemoteServer", typeof(global::Cassia.ITerminalServer), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetRemoteServer", typeof(global::Cassia.ITerminalServer), typeof(string));
             }
         }
         
@@ -74,7 +74,7 @@ namespace Cassia.Fakes
             [ShimMethodAttribute("GetServers", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetServers", typeof(global::System.Collections.Generic.IList<global::Cassia.ITerminalServer>), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetServers", typeof(global::System.Collections.Generic.IList<global::Cassia.ITerminalServer>), typeof(string));
             }
         }
         
@@ -86,7 +86,7 @@ namespace Cassia.Fakes
             [ShimMethodAttribute("GetSessions", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetSessions", typeof(global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetSessions", typeof(global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>));
             }
         }
         
@@ -98,7 +98,7 @@ namespace Cassia.Fakes
             [ShimMethodAttribute("GetSessions", 20)]
             set
             {
-                ShimRuntime.SetShimPublicInstance((Delegate)value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetSessions", typeof(global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>), typeof(string));
+                ShimRuntime.SetShimPublicInstance(value.Uncurrify(), typeof(global::Cassia.TerminalServicesManager), this.Instance, "GetSessions", typeof(global::System.Collections.Generic.IList<global::Cassia.ITerminalServicesSession>), typeof(string));
             }
         }
         

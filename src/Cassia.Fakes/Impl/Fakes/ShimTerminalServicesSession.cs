@@ -367,7 +367,7 @@ namespace Cassia.Impl.Fakes
             }
         }
         
-        /// <summary>Shim type for Cassia.Impl.TerminalServicesSession</summary>
+        /// <summary>Defines shims for all instances of Cassia.Impl.TerminalServicesSession</summary>
         public static class AllInstances
         {
             
